@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public static class GameCamera
+{
+    public static Camera mainCamera => Camera.main;
+}
